@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace Client
+{
+    [ServiceContract(ConfigurationName = "Client.IMyService")]
+    public interface IMyService
+    {
+        [OperationContract]
+        string GetLargeData();
+    }
+}
