@@ -1,4 +1,4 @@
-C = src/Step_4/DualChannelClient/Client
+C = src/DualChannelClient/Client
 
 all:
 	mcs -out:$(C)/Client.exe -r:System.ServiceModel $(C)/*.cs
